@@ -1,0 +1,4 @@
+namespace VelneVik.Protocol;
+
+/// <summary>Asks the client to accept control.</summary>
+public sealed record ControlRequestMessage() : Message;

@@ -1,0 +1,12 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace VelneVik.Protocol;
+
+[JsonSourceGenerationOptions(
+    JsonSerializerDefaults.Web,
+    AllowOutOfOrderMetadataProperties = true)]
+[JsonSerializable(typeof(Message))]
+internal sealed partial class ProtocolJsonContext : JsonSerializerContext
+{
+}

@@ -1,0 +1,4 @@
+namespace VelneVik.Protocol;
+
+/// <summary>Whether screen sharing is paused.</summary>
+public sealed record SharingPausedMessage(bool Paused) : Message;
