@@ -1,6 +1,5 @@
 using System.Security.Cryptography;
 using System.Text.Json;
-using VelneVik.Protocol.Framing;
 
 namespace VelneVik.Protocol;
 

@@ -1,11 +1,75 @@
+using System.Collections.Generic;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
 namespace VelneVik.Protocol;
 
 // Source-generated serialisation metadata keeps the protocol trimmable.
+/// <summary>
+/// Source-generated JSON metadata for the wire protocol. Produced at compile time so the app needs
+/// no runtime reflection. If a message type is added, add a matching [JsonSerializable] line here.
+/// </summary>
 [JsonSourceGenerationOptions(
     JsonSerializerDefaults.Web,
     AllowOutOfOrderMetadataProperties = true)]
 [JsonSerializable(typeof(Message))]
+[JsonSerializable(typeof(RegisterMessage))]
+[JsonSerializable(typeof(JoinMessage))]
+[JsonSerializable(typeof(RegisteredMessage))]
+[JsonSerializable(typeof(JoinPendingMessage))]
+[JsonSerializable(typeof(ConnectRequestMessage))]
+[JsonSerializable(typeof(ConsentMessage))]
+[JsonSerializable(typeof(PairedMessage))]
+[JsonSerializable(typeof(DeclinedMessage))]
+[JsonSerializable(typeof(ConnectCancelledMessage))]
+[JsonSerializable(typeof(ScreenshotTakenMessage))]
+[JsonSerializable(typeof(ChatMessage))]
+[JsonSerializable(typeof(VideoSupportMessage))]
+[JsonSerializable(typeof(EndSessionMessage))]
+[JsonSerializable(typeof(PeerLeftMessage))]
+[JsonSerializable(typeof(ErrorMessage))]
+[JsonSerializable(typeof(RunCommandMessage))]
+[JsonSerializable(typeof(CommandOutputMessage))]
+[JsonSerializable(typeof(CommandFinishedMessage))]
+[JsonSerializable(typeof(CommandDeclinedMessage))]
+[JsonSerializable(typeof(FileOfferMessage))]
+[JsonSerializable(typeof(FileAnswerMessage))]
+[JsonSerializable(typeof(FileResultMessage))]
+[JsonSerializable(typeof(FileCancelMessage))]
+[JsonSerializable(typeof(ControlRequestMessage))]
+[JsonSerializable(typeof(ControlRequestDeclinedMessage))]
+[JsonSerializable(typeof(ControlChangedMessage))]
+[JsonSerializable(typeof(AdminStatusMessage))]
+[JsonSerializable(typeof(PointHereMessage))]
+[JsonSerializable(typeof(SystemInfoRequestMessage))]
+[JsonSerializable(typeof(SystemInfoResponseMessage))]
+[JsonSerializable(typeof(ClipboardTextMessage))]
+[JsonSerializable(typeof(ScreenListMessage))]
+[JsonSerializable(typeof(SelectScreenMessage))]
+[JsonSerializable(typeof(PointerInputMessage))]
+[JsonSerializable(typeof(WheelInputMessage))]
+[JsonSerializable(typeof(KeyInputMessage))]
+[JsonSerializable(typeof(ScreenQualityMessage))]
+[JsonSerializable(typeof(ScreenModeMessage))]
+[JsonSerializable(typeof(RefreshScreenMessage))]
+[JsonSerializable(typeof(SharingPausedMessage))]
+[JsonSerializable(typeof(SystemInfo))]
+[JsonSerializable(typeof(DiskInfo))]
+[JsonSerializable(typeof(NetworkAdapterInfo))]
+[JsonSerializable(typeof(ProcessUsage))]
+[JsonSerializable(typeof(ScreenInfo))]
+[JsonSerializable(typeof(bool))]
+[JsonSerializable(typeof(int))]
+[JsonSerializable(typeof(long))]
+[JsonSerializable(typeof(double))]
+[JsonSerializable(typeof(string))]
+[JsonSerializable(typeof(System.Guid))]
+[JsonSerializable(typeof(System.DateTimeOffset))]
+[JsonSerializable(typeof(System.DateTimeOffset?))]
+[JsonSerializable(typeof(int?))]
+[JsonSerializable(typeof(IReadOnlyList<DiskInfo>))]
+[JsonSerializable(typeof(IReadOnlyList<NetworkAdapterInfo>))]
+[JsonSerializable(typeof(IReadOnlyList<ProcessUsage>))]
+[JsonSerializable(typeof(IReadOnlyList<ScreenInfo>))]
+[JsonSerializable(typeof(IReadOnlyList<string>))]
 internal sealed partial class ProtocolJsonContext : JsonSerializerContext;
