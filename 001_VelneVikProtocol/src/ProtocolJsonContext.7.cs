@@ -7,9 +7,7 @@ using System.Text.Json.Serialization;
 
 namespace VelneVik.Protocol
 {
-    [JsonSourceGenerationOptions(JsonSerializerDefaults.Web, AllowOutOfOrderMetadataProperties = true)]
     [JsonSerializable(typeof(Message))]
-    [System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "11.0.15.3018")]
     internal sealed partial class ProtocolJsonContext : JsonSerializerContext, System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
         private static System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] ScreenModeMessagePropInit(JsonSerializerOptions options)
