@@ -1,7 +1,4 @@
 using System;
-using System.Security.Cryptography;
-using System.Text.Json;
-using System.Text.Json.Serialization;
 
 namespace VelneVik.Protocol;
 

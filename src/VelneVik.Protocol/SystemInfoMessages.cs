@@ -1,6 +1,3 @@
-using System.Security.Cryptography;
-using System.Text.Json;
-
 namespace VelneVik.Protocol;
 
 /// <summary>Client asks the Host for system information (Info tab).</summary>
