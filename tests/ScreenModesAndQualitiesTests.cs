@@ -2,7 +2,7 @@ using VelneVik.Protocol;
 
 namespace VelneVik.Tests;
 
-public class ScreenWordsTests
+public class ScreenModesAndQualitiesTests
 {
     [Fact]
     public void ModesAreDescribed()
